@@ -1,6 +1,4 @@
 using System;
-using Opc.Ua;
-using Opc.Ua.Client;
 using Brabevik.Tags;
 
 namespace Brabevik.Tags.OpcUaClient.DirectTags;
@@ -23,3 +21,6 @@ public class OpcUaClientTagBuilder : TagBuilderBase
         );
     }
 }
+
+public class OpcUaClientTagChannel : ITagChannel;
+public record OpcUaClientDirectTag(TagDescriptor TagDescriptor, OpcUaClientTagChannel Channel, TagContainer Container) : ITag;
